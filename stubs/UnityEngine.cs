@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, not rebuilt here: what the scripts and the example call.
+// A plain stand-in for the Unity engine: what the scripts and the example call.
 using System;
 using System.Collections.Generic;
 

@@ -21,7 +21,7 @@ public class GameTests
 		Assert.Equal("Cat at (0.00, 0.00, 0.00) facing 0, camera 0, DoWalk False", Program.Play(2));
 		Input.axes["Horizontal"] = 1;
 		Input.buttons.Add("Jump");
-		Assert.Equal("Cat at (0.00, 0.35, 0.00) facing 6, camera 0.002, DoWalk False", Program.Play(2));
+		Assert.Equal("Cat at (0.00, 0.12, 0.00) facing 6, camera 0.002, DoWalk False", Program.Play(2));
 	}
 
 	[Fact]

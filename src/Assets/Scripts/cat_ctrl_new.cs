@@ -41,7 +41,7 @@ public class cat_ctrl_new : MonoBehaviour
 			animator.SetBool("DoWalk",false);
 		}
 		
-		if(Input.GetButton("Jump"))
+		if(playerController.isGrounded && Input.GetButton("Jump"))
 		{
 			direction.y += jumpPower;
 		}
