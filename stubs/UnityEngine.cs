@@ -63,8 +63,8 @@ public class Component
 {
 	public GameObject gameObject;
 	public Transform transform => gameObject.transform;
-	public Component GetComponent(Type type) => gameObject.components.Find(type.IsInstanceOfType);
-	public Component GetComponentInChildren(Type type) => GetComponent(type);
+	public T GetComponent<T>() where T : Component => (T)gameObject.components.Find(c => c is T);
+	public T GetComponentInChildren<T>() where T : Component => GetComponent<T>();
 	public void SendMessage(string methodName) => gameObject.components.ForEach(c => c.GetType().GetMethod(methodName)?.Invoke(c, null));
 }
 

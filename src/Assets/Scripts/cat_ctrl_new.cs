@@ -16,10 +16,10 @@ public class cat_ctrl_new : MonoBehaviour
 
 	public virtual void Start()
 	{
-		playerController = (CharacterController)GetComponent(typeof(CharacterController));
+		playerController = GetComponent<CharacterController>();
 
 		//子オブジェクトのコンパネをする
-		animator = (Animator)GetComponentInChildren(typeof(Animator));
+		animator = GetComponentInChildren<Animator>();
 	}
 
 	public virtual void Update()
