@@ -10,7 +10,7 @@ public class camera_ctrl : MonoBehaviour
 
 	public virtual void Update()
 	{
-		transform.Rotate(0, ((Input.GetAxis("Horizontal") * 0.001f)), 0);
+		transform.Rotate(0, Input.GetAxis("Horizontal") * 0.001f, 0);
 	}
 
 	public virtual void Main()

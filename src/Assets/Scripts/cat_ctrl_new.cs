@@ -33,7 +33,7 @@ public class cat_ctrl_new : MonoBehaviour
 			direction = Vector3.zero;
 		}
 		
-		if(!((vec.magnitude <= 0.1f) || (ver < 0)))
+		if(!(vec.magnitude <= 0.1f || ver < 0))
 		{
 			direction += transform.forward * speed;
 			animator.SetBool("DoWalk",true);

@@ -10,7 +10,7 @@ public class player_ctrl : MonoBehaviour
 
 	public virtual void Update()
 	{
-		transform.Rotate(0, ((Input.GetAxis("Horizontal") * 3)), 0);
+		transform.Rotate(0, Input.GetAxis("Horizontal") * 3, 0);
 	}
 
 	public virtual void Main()
